@@ -117,18 +117,25 @@ namespace Obsalin
                     FilterUrls.Text = StringHelper.Left(FilterUrls.Text, FilterUrls.Text.Length - 1);
 
                 line = 3;
+                int listMin = Convert.ToInt32(IntervalListMin.Text);
+                int listMax = Convert.ToInt32(IntervalListMax.Text);
+                int nextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
+                int nextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
+                int detailMin = Convert.ToInt32(IntervalDetailMin.Text);
+                int detailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Cfg.Username = Username.Text;
                 Session.Cfg.Password = Password.Text.EncryptRSA("");
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
-                Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
-                Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
-                Session.Cfg.IntervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
-                Session.Cfg.IntervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
-                Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
-                Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
+                Session.Cfg.IntervalListMin = listMin;
+                Session.Cfg.IntervalListMax = listMax;
+                Session.Cfg.IntervalNextPageMin = nextPageMin;
+                Session.Cfg.IntervalNextPageMax = nextPageMax;
+                Session.Cfg.IntervalDetailMin = detailMin;
+                Session.Cfg.IntervalDetailMax = detailMax;
                 Session.Cfg.FilterUrls = FilterUrls.Text;
 
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
+                DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {

@@ -96,22 +96,32 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void OkWithNonNumberIntervalIsLoggedNotThrown()
+        public void OkWithNonNumberIntervalIsLoggedKeepsDialogOpenAndSavesNothing()
         {
             AppSession session = NewSession();
             TextWriter console = Console.Out;
             StringWriter log = new StringWriter();
             Console.SetOut(log);
+            DialogResult result;
             try
             {
                 using (FrmJalmeViaSetting form = new FrmJalmeViaSetting(session))
-                    ClickOK(form, () => Type(form, "IntervalDetailMin", "abc"));
+                    result = ClickOK(form, () =>
+                    {
+                        Type(form, "Username", "budi");
+                        Type(form, "IntervalListMin", "7");
+                        Type(form, "IntervalDetailMin", "abc");
+                    });
             }
             finally
             {
                 Console.SetOut(console);
             }
             Assert.Contains("btnOK_Click([3])", log.ToString());
+            // Cancel: the dialog stayed open after OK, until ClickOK closed it.
+            Assert.Equal(DialogResult.Cancel, result);
+            Assert.Equal("", session.Cfg.Username);
+            Assert.Equal(1, session.Cfg.IntervalListMin);
             Assert.Equal(1, session.Cfg.IntervalDetailMin);
         }
 
