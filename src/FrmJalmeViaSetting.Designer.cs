@@ -302,7 +302,6 @@ namespace Obsalin
             //
             // FrmJalmeViaSetting
             //
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             this.ClientSize = new System.Drawing.Size(560, 524);
             this.Controls.Add(this.Tab1);
