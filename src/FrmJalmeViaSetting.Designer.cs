@@ -306,7 +306,7 @@ namespace Obsalin
             this.ClientSize = new System.Drawing.Size(560, 524);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmJalmeViaSetting";
-            this.Load += new System.EventHandler(this.FrmIndonesiaypComSetting_Load);
+            this.Load += new System.EventHandler(this.FrmJalmeViaSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabFilters.ResumeLayout(false);

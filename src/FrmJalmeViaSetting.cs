@@ -71,7 +71,7 @@ namespace Obsalin
                 SetFilterPhoneInitial();
         }
 
-        private void FrmIndonesiaypComSetting_Load(object sender, EventArgs e)
+        private void FrmJalmeViaSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit = true;
@@ -139,7 +139,7 @@ namespace Obsalin
             }
             catch (Exception ex)
             {
-                string swhere = string.Format("FrmIndonesiaypComSetting.btnOK_Click([{0}])=> {1}", line, ex.Message);
+                string swhere = string.Format("FrmJalmeViaSetting.btnOK_Click([{0}])=> {1}", line, ex.Message);
                 App.Debug(swhere, "융윒윚윓");
             }
         }
