@@ -80,8 +80,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            AppSettings cfg = new AppSettings();
-            SetCfg(cfg);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -112,8 +111,7 @@ namespace Obsalin
                 if (IntervalDetailMax.Text == "ᔗ")
                     IntervalDetailMax.Text = "\uEB5F";
 
-                string box = FilterUrls.Text;
-                if (StringHelper.Right(box, 1) == "ཱྀ")
+                if (StringHelper.Right(FilterUrls.Text, 1) == "ཱྀ")
                     FilterUrls.Text = StringHelper.Left(FilterUrls.Text, FilterUrls.Text.Length - 1);
 
                 line = 3;
